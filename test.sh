@@ -11,6 +11,9 @@ check() {
     else fail=$((fail + 1)); echo "FAIL $path"
     fi
 }
+check / 'Welcome to ASP.NET MVC!'
+check /Home/About 'Your app description page.'
+check /Home/Contact 'Your contact page.'
 check /Home/Series '"Series":"Series3"}]' -d ''
 kill -- -$pid
 echo "$pass passed, $fail failed"
